@@ -497,6 +497,51 @@ namespace EMLConverterWizard
             }
 
         }
+
+        /// <summary>
+        /// Signs in to the POP server typed on the sign-in step and shows the mailbox's message
+        /// count, or the reason when the server can't be reached or refuses the sign-in.
+        /// </summary>
+        private bool connectToPOP_Server_REDIFF()
+        {
+            strUserName = txtEmail.Text;
+            strPassword = txtPassword.Text;
+            strPopServer = txtServer.Text;
+            try
+            {
+                using (Pop3Client objClient = new Pop3Client(strPopServer, int.Parse(txtPort.Text), strUserName, strPassword))
+                {
+                    lblImportedCount.Text = objClient.GetMessageCount().ToString();
+                }
+                lblStatus.Text = string.Empty;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                lblImportedCount.Text = string.Empty;
+                lblStatus.Text = ex.Message;
+                return false;
+            }
+        }
+
+        private void MainWindow_Load(object sender, EventArgs e)
+        {
+            checkForInstances();
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            if (iTotalFilesCnt < 4)
+                iTotalFilesCnt++;
+            boxwsIndication(iTotalFilesCnt);
+        }
+
+        private void btnBack_Click(object sender, EventArgs e)
+        {
+            if (iTotalFilesCnt > 1)
+                iTotalFilesCnt--;
+            boxwsIndication(iTotalFilesCnt);
+        }
          
     }
 }
