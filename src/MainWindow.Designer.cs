@@ -97,7 +97,6 @@ namespace EMLConverterWizard
             // pnlRediffImport
             // 
             this.pnlRediffImport.Controls.Add(this.lblImportedCount);
-            this.pnlRediffImport.Controls.Add(this.lblStatus);
             this.pnlRediffImport.Controls.Add(this.chkProfile);
             this.pnlRediffImport.Location = new System.Drawing.Point(6, 6);
             this.pnlRediffImport.Name = "pnlRediffImport";
@@ -111,9 +110,9 @@ namespace EMLConverterWizard
             // 
             // lblStatus
             // 
-            this.lblStatus.Location = new System.Drawing.Point(10, 40);
+            this.lblStatus.Location = new System.Drawing.Point(12, 392);
             this.lblStatus.Name = "lblStatus";
-            this.lblStatus.Size = new System.Drawing.Size(536, 20);
+            this.lblStatus.Size = new System.Drawing.Size(576, 20);
             // 
             // chkProfile
             // 
@@ -321,12 +320,13 @@ namespace EMLConverterWizard
             // 
             // MainWindow
             // 
-            this.ClientSize = new System.Drawing.Size(600, 394);
+            this.ClientSize = new System.Drawing.Size(600, 420);
             this.Controls.Add(this.tabWizard);
             this.Controls.Add(this.btnBuyNow);
             this.Controls.Add(this.btnActivate);
             this.Controls.Add(this.btnBack);
             this.Controls.Add(this.btnExport);
+            this.Controls.Add(this.lblStatus);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "MainWindow";

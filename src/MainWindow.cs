@@ -471,10 +471,9 @@ namespace EMLConverterWizard
                     pnlRediffImport.Visible = true;
                     tvFolders.Visible = false;
                     btnExport.Text = Classes.Common.Get(Classes.CommonRes.REG_9);
-                    // This connects to the server on whichever thread runs the call, after the
-                    // Invoke hop, so it blocks the UI while it runs. The result is not used, and
-                    // the option controls below are still set even when the connection fails.
-                    bool s = connectToPOP_Server_REDIFF();
+                    // The sign-in runs on a worker thread, so the window stays responsive; a
+                    // failed sign-in takes the wizard back to step 3.
+                    connectToPOP_Server_REDIFF();
                     // Of the option checkboxes, only the profile option is offered on this step.
                     chkProfile.Visible = true;
                     chkDocumentsFolders.Visible = false;
@@ -491,37 +490,59 @@ namespace EMLConverterWizard
                     pnlImapOptions.Visible = false;//panel for imap options 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-              
+                lblStatus.Text = ex.Message;
             }
 
         }
 
         /// <summary>
-        /// Signs in to the POP server typed on the sign-in step and shows the mailbox's message
-        /// count, or the reason when the server can't be reached or refuses the sign-in.
+        /// Signs in, on a worker thread, to the POP server typed on the sign-in step and shows the
+        /// mailbox's message count, or the reason when the server can't be reached or refuses the
+        /// sign-in, and then goes back from step 4 to step 3.
         /// </summary>
-        private bool connectToPOP_Server_REDIFF()
+        private void connectToPOP_Server_REDIFF()
         {
             strUserName = txtEmail.Text;
             strPassword = txtPassword.Text;
             strPopServer = txtServer.Text;
-            try
+            string strPort = txtPort.Text;
+            t = new Thread(delegate ()
             {
-                using (Pop3Client objClient = new Pop3Client(strPopServer, int.Parse(txtPort.Text), strUserName, strPassword))
+                string strCount = string.Empty;
+                string strError = string.Empty;
+                try
                 {
-                    lblImportedCount.Text = objClient.GetMessageCount().ToString();
+                    using (Pop3Client objClient = new Pop3Client(strPopServer, int.Parse(strPort), strUserName, strPassword))
+                    {
+                        strCount = objClient.GetMessageCount().ToString();
+                    }
                 }
-                lblStatus.Text = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                lblImportedCount.Text = string.Empty;
-                lblStatus.Text = ex.Message;
-                return false;
-            }
+                catch (Exception ex)
+                {
+                    strError = ex.Message;
+                }
+                try
+                {
+                    this.BeginInvoke((MethodInvoker)delegate
+                    {
+                        lblImportedCount.Text = strCount;
+                        lblStatus.Text = strError;
+                        if (strError != string.Empty && iTotalFilesCnt == 4)
+                        {
+                            iTotalFilesCnt = 3;
+                            boxwsIndication(iTotalFilesCnt);
+                        }
+                    });
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window was closed while the sign-in ran.
+                }
+            });
+            t.IsBackground = true;
+            t.Start();
         }
 
         private void MainWindow_Load(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using EMLConverterWizard.Classes;
 using Microsoft.Win32;
@@ -103,22 +104,37 @@ namespace EMLConverterWizard.Tests
             return window;
         }
 
+        static void WaitForSignIn(MainWindow window)
+        {
+            for (int i = 0; i < 500 && Find<Label>(window, "lblImportedCount").Text + Find<Label>(window, "lblStatus").Text == ""; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         [Fact]
         public void StepFourShowsTheMailboxCount()
         {
             using (MainWindow window = SignIn("secret"))
             {
+                // The sign-in runs on a worker thread, so Next returns before the count is in.
+                Assert.Equal("", Find<Label>(window, "lblImportedCount").Text);
+                WaitForSignIn(window);
                 Assert.Equal("3", Find<Label>(window, "lblImportedCount").Text);
             }
         }
 
         [Fact]
-        public void StepFourShowsWhyTheServerRefusedTheSignIn()
+        public void AFailedSignInShowsWhyAndGoesBackToStepThree()
         {
             using (MainWindow window = SignIn("wrong"))
             {
+                WaitForSignIn(window);
                 Assert.NotEqual("", Find<Label>(window, "lblStatus").Text);
                 Assert.Equal("", Find<Label>(window, "lblImportedCount").Text);
+                Assert.True(Find<TreeView>(window, "tvFolders").Visible);
+                Assert.False(Find<Panel>(window, "pnlRediffImport").Visible);
             }
         }
     }
