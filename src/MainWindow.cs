@@ -499,8 +499,8 @@ namespace EMLConverterWizard
 
         /// <summary>
         /// Signs in, on a worker thread, to the POP server typed on the sign-in step and shows the
-        /// mailbox's message count, or the reason when the server can't be reached or refuses the
-        /// sign-in, and then goes back from step 4 to step 3.
+        /// mailbox's message count; when the server can't be reached or refuses the sign-in, it
+        /// shows the reason and goes back from step 4 to step 3.
         /// </summary>
         private void connectToPOP_Server_REDIFF()
         {
