@@ -203,7 +203,7 @@ namespace EMLConverterWizard
         /// <summary>
         /// This is the current wizard step, from 1 to 4, passed to boxwsIndication.
         /// </summary>
-        int iTotalFilesCnt = 1;
+        int iCurrentStep = 1;
         Stopwatch sw = new Stopwatch();
         private System.ComponentModel.IContainer components = null;
         
@@ -220,8 +220,8 @@ namespace EMLConverterWizard
             // The help text must be loaded before the first step hides it, so it is ready when it
             // is shown again.
             cbbHelp.Rtf = Classes.Common.Get(Classes.CommonRes.Convert);           
-            // iTotalFilesCnt starts at 1, so the window opens on the sign-in step.
-            boxwsIndication(iTotalFilesCnt);
+            // iCurrentStep starts at 1, so the window opens on the sign-in step.
+            boxwsIndication(iCurrentStep);
         }
 
         #endregion
@@ -336,20 +336,20 @@ namespace EMLConverterWizard
         /// <summary>
         /// Method to indicate the conversion in progress page and wizard steps of the current conversion process
         /// </summary>
-        /// <param name="cntTotalInProcessFiles"></param>
-         private void boxwsIndication(int cntTotalInProcessFiles)
+        /// <param name="iStep"></param>
+         private void boxwsIndication(int iStep)
         {
             try
             {
                 MethodInvoker m;
                 // Invoke blocks the calling thread until the UI thread has run the same call, then
                 // the early return skips the body on the worker thread.
-                if (tabWizard.InvokeRequired) { m = delegate { boxwsIndication(cntTotalInProcessFiles); }; this.Invoke(m); return; }
+                if (tabWizard.InvokeRequired) { m = delegate { boxwsIndication(iStep); }; this.Invoke(m); return; }
                 m= null;
                 var withBlock = tabWizard;
                 // Step 1 is the sign-in page with the credential fields enabled and Back disabled.
-                // The constructor starts here because iTotalFilesCnt starts at 1.
-                if (cntTotalInProcessFiles == 1)
+                // The constructor starts here because iCurrentStep starts at 1.
+                if (iStep == 1)
                 {
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     btnBack.Visible = true;
@@ -388,7 +388,7 @@ namespace EMLConverterWizard
                     // Back is disabled only on the first step, so there is nothing to go back to.
                     btnBack.Enabled = false;
                 }
-                else if (cntTotalInProcessFiles == 2)
+                else if (iStep == 2)
                 {
                     // Step 2 shows the same sign-in fields but read-only, with Back enabled.
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
@@ -431,7 +431,7 @@ namespace EMLConverterWizard
                     txtPassword.Enabled = false;
                     btnExport.Text = Classes.Common.Get(Classes.CommonRes.REG_8);                   
                 }
-                else if (cntTotalInProcessFiles == 3)
+                else if (iStep == 3)
                 {
                     // Step 3 swaps the sign-in fields for the folder tree. The Enabled state of
                     // the credential fields is left as step 2 set it.
@@ -464,7 +464,7 @@ namespace EMLConverterWizard
                     txtNoteTo.Visible = false;
                     pnlImapOptions.Visible = false;//panel for imap options 
                 }
-                else if (cntTotalInProcessFiles == 4)
+                else if (iStep == 4)
                 {
                     // Step 4 shows the export panel and relabels the main button.
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.DIR);
@@ -529,10 +529,10 @@ namespace EMLConverterWizard
                     {
                         lblImportedCount.Text = strCount;
                         lblStatus.Text = strError;
-                        if (strError != string.Empty && iTotalFilesCnt == 4)
+                        if (strError != string.Empty && iCurrentStep == 4)
                         {
-                            iTotalFilesCnt = 3;
-                            boxwsIndication(iTotalFilesCnt);
+                            iCurrentStep = 3;
+                            boxwsIndication(iCurrentStep);
                         }
                     });
                 }
@@ -552,16 +552,16 @@ namespace EMLConverterWizard
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            if (iTotalFilesCnt < 4)
-                iTotalFilesCnt++;
-            boxwsIndication(iTotalFilesCnt);
+            if (iCurrentStep < 4)
+                iCurrentStep++;
+            boxwsIndication(iCurrentStep);
         }
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            if (iTotalFilesCnt > 1)
-                iTotalFilesCnt--;
-            boxwsIndication(iTotalFilesCnt);
+            if (iCurrentStep > 1)
+                iCurrentStep--;
+            boxwsIndication(iCurrentStep);
         }
          
     }
