@@ -201,7 +201,7 @@ namespace EMLConverterWizard
         string strregName = string.Empty;
         string strValue = string.Empty;
         /// <summary>
-        /// This is the current wizard step, from 1 to 4, passed to boxwsIndication.
+        /// This is the current wizard step, from 1 to 4, passed to stepIndication.
         /// </summary>
         int iCurrentStep = 1;
         Stopwatch sw = new Stopwatch();
@@ -221,7 +221,7 @@ namespace EMLConverterWizard
             // is shown again.
             cbbHelp.Rtf = Classes.Common.Get(Classes.CommonRes.Convert);           
             // iCurrentStep starts at 1, so the window opens on the sign-in step.
-            boxwsIndication(iCurrentStep);
+            stepIndication(iCurrentStep);
         }
 
         #endregion
@@ -337,14 +337,14 @@ namespace EMLConverterWizard
         /// Method to indicate the conversion in progress page and wizard steps of the current conversion process
         /// </summary>
         /// <param name="iStep"></param>
-         private void boxwsIndication(int iStep)
+         private void stepIndication(int iStep)
         {
             try
             {
                 MethodInvoker m;
                 // Invoke blocks the calling thread until the UI thread has run the same call, then
                 // the early return skips the body on the worker thread.
-                if (tabWizard.InvokeRequired) { m = delegate { boxwsIndication(iStep); }; this.Invoke(m); return; }
+                if (tabWizard.InvokeRequired) { m = delegate { stepIndication(iStep); }; this.Invoke(m); return; }
                 m= null;
                 var withBlock = tabWizard;
                 // Step 1 is the sign-in page with the credential fields enabled and Back disabled.
@@ -532,7 +532,7 @@ namespace EMLConverterWizard
                         if (strError != string.Empty && iCurrentStep == 4)
                         {
                             iCurrentStep = 3;
-                            boxwsIndication(iCurrentStep);
+                            stepIndication(iCurrentStep);
                         }
                     });
                 }
@@ -554,14 +554,14 @@ namespace EMLConverterWizard
         {
             if (iCurrentStep < 4)
                 iCurrentStep++;
-            boxwsIndication(iCurrentStep);
+            stepIndication(iCurrentStep);
         }
 
         private void btnBack_Click(object sender, EventArgs e)
         {
             if (iCurrentStep > 1)
                 iCurrentStep--;
-            boxwsIndication(iCurrentStep);
+            stepIndication(iCurrentStep);
         }
          
     }
