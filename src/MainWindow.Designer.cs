@@ -33,7 +33,7 @@ namespace EMLConverterWizard
             this.txtSingleNotes = new System.Windows.Forms.TextBox();
             this.txtNoteFrom = new System.Windows.Forms.TextBox();
             this.txtNoteTo = new System.Windows.Forms.TextBox();
-            this.width_SourceType = new System.Windows.Forms.Panel();
+            this.pnlSourceType = new System.Windows.Forms.Panel();
             this.lblFirstStep = new System.Windows.Forms.Label();
             this.lblEmail = new System.Windows.Forms.Label();
             this.txtEmail = new System.Windows.Forms.TextBox();
@@ -52,7 +52,7 @@ namespace EMLConverterWizard
             this.tabWizard.SuspendLayout();
             this.tabPageConvert.SuspendLayout();
             this.pnlRediffImport.SuspendLayout();
-            this.width_SourceType.SuspendLayout();
+            this.pnlSourceType.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabWizard
@@ -83,7 +83,7 @@ namespace EMLConverterWizard
             this.tabPageConvert.Controls.Add(this.txtSingleNotes);
             this.tabPageConvert.Controls.Add(this.txtNoteFrom);
             this.tabPageConvert.Controls.Add(this.txtNoteTo);
-            this.tabPageConvert.Controls.Add(this.width_SourceType);
+            this.tabPageConvert.Controls.Add(this.pnlSourceType);
             this.tabPageConvert.Location = new System.Drawing.Point(4, 22);
             this.tabPageConvert.Name = "tabPageConvert";
             this.tabPageConvert.Size = new System.Drawing.Size(568, 304);
@@ -201,22 +201,22 @@ namespace EMLConverterWizard
             this.txtNoteTo.Location = new System.Drawing.Point(6, 6);
             this.txtNoteTo.Name = "txtNoteTo";
             // 
-            // width_SourceType
+            // pnlSourceType
             // 
-            this.width_SourceType.Controls.Add(this.lblFirstStep);
-            this.width_SourceType.Controls.Add(this.lblEmail);
-            this.width_SourceType.Controls.Add(this.txtEmail);
-            this.width_SourceType.Controls.Add(this.lblPassword);
-            this.width_SourceType.Controls.Add(this.txtPassword);
-            this.width_SourceType.Controls.Add(this.lblServer);
-            this.width_SourceType.Controls.Add(this.txtServer);
-            this.width_SourceType.Controls.Add(this.lblPort);
-            this.width_SourceType.Controls.Add(this.txtPort);
-            this.width_SourceType.Controls.Add(this.lblLoginInfo);
-            this.width_SourceType.Controls.Add(this.lblLoginNote);
-            this.width_SourceType.Location = new System.Drawing.Point(6, 6);
-            this.width_SourceType.Name = "width_SourceType";
-            this.width_SourceType.Size = new System.Drawing.Size(556, 292);
+            this.pnlSourceType.Controls.Add(this.lblFirstStep);
+            this.pnlSourceType.Controls.Add(this.lblEmail);
+            this.pnlSourceType.Controls.Add(this.txtEmail);
+            this.pnlSourceType.Controls.Add(this.lblPassword);
+            this.pnlSourceType.Controls.Add(this.txtPassword);
+            this.pnlSourceType.Controls.Add(this.lblServer);
+            this.pnlSourceType.Controls.Add(this.txtServer);
+            this.pnlSourceType.Controls.Add(this.lblPort);
+            this.pnlSourceType.Controls.Add(this.txtPort);
+            this.pnlSourceType.Controls.Add(this.lblLoginInfo);
+            this.pnlSourceType.Controls.Add(this.lblLoginNote);
+            this.pnlSourceType.Location = new System.Drawing.Point(6, 6);
+            this.pnlSourceType.Name = "pnlSourceType";
+            this.pnlSourceType.Size = new System.Drawing.Size(556, 292);
             // 
             // lblFirstStep
             // 
@@ -335,8 +335,8 @@ namespace EMLConverterWizard
             this.tabWizard.ResumeLayout(false);
             this.tabPageConvert.ResumeLayout(false);
             this.pnlRediffImport.ResumeLayout(false);
-            this.width_SourceType.ResumeLayout(false);
-            this.width_SourceType.PerformLayout();
+            this.pnlSourceType.ResumeLayout(false);
+            this.pnlSourceType.PerformLayout();
             this.ResumeLayout(false);
 
         }

@@ -126,7 +126,7 @@ namespace EMLConverterWizard
         private System.Windows.Forms.Label lblProgress;
         private System.Windows.Forms.ProgressBar progressBarExport;
         private System.Windows.Forms.Panel pnlExportOptions;
-        private System.Windows.Forms.Panel width_SourceType;
+        private System.Windows.Forms.Panel pnlSourceType;
         private System.Windows.Forms.TreeView tvFolders;
         private System.Windows.Forms.Label lblFirstStep;
         private System.Windows.Forms.Label lblTreeHeading;
@@ -353,7 +353,7 @@ namespace EMLConverterWizard
                 {
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     btnBack.Visible = true;
-                    width_SourceType.Visible = true;
+                    pnlSourceType.Visible = true;
                     lblFirstStep.Visible = true;//first step control 
                     lblEmail.Visible = true;
                     txtEmail.Visible = true;
@@ -393,7 +393,7 @@ namespace EMLConverterWizard
                     // Step 2 shows the same sign-in fields but read-only, with Back enabled.
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     btnBack.Visible = true;
-                    width_SourceType.Visible = true;
+                    pnlSourceType.Visible = true;
                     lblFirstStep.Visible = true;
                     lblEmail.Visible = true;
                     txtEmail.Visible = true;
@@ -438,7 +438,7 @@ namespace EMLConverterWizard
                     withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     tvFolders.Visible = true;
                     btnBack.Visible = true;
-                    width_SourceType.Visible = true;
+                    pnlSourceType.Visible = true;
                     cbbHelp.Visible = false;
                     lblFirstStep.Visible = false;
                     pnlRediffImport.Visible = false;
