@@ -17,7 +17,7 @@ namespace EMLConverterWizard
             this.lblImportedCount = new System.Windows.Forms.Label();
             this.lblStatus = new System.Windows.Forms.Label();
             this.chkProfile = new System.Windows.Forms.CheckBox();
-            this.cbbHelp = new System.Windows.Forms.RichTextBox();
+            this.rtbHelp = new System.Windows.Forms.RichTextBox();
             this.grpRediffPanel = new System.Windows.Forms.GroupBox();
             this.btnStartImport = new System.Windows.Forms.Button();
             this.lblSelectToExport = new System.Windows.Forms.Label();
@@ -67,7 +67,7 @@ namespace EMLConverterWizard
             // 
             this.tabPageConvert.Controls.Add(this.tvFolders);
             this.tabPageConvert.Controls.Add(this.pnlRediffImport);
-            this.tabPageConvert.Controls.Add(this.cbbHelp);
+            this.tabPageConvert.Controls.Add(this.rtbHelp);
             this.tabPageConvert.Controls.Add(this.grpRediffPanel);
             this.tabPageConvert.Controls.Add(this.btnStartImport);
             this.tabPageConvert.Controls.Add(this.lblSelectToExport);
@@ -119,12 +119,12 @@ namespace EMLConverterWizard
             this.chkProfile.Location = new System.Drawing.Point(10, 70);
             this.chkProfile.Name = "chkProfile";
             // 
-            // cbbHelp
+            // rtbHelp
             // 
-            this.cbbHelp.Location = new System.Drawing.Point(6, 6);
-            this.cbbHelp.Name = "cbbHelp";
-            this.cbbHelp.ReadOnly = true;
-            this.cbbHelp.Size = new System.Drawing.Size(556, 292);
+            this.rtbHelp.Location = new System.Drawing.Point(6, 6);
+            this.rtbHelp.Name = "rtbHelp";
+            this.rtbHelp.ReadOnly = true;
+            this.rtbHelp.Size = new System.Drawing.Size(556, 292);
             // 
             // grpRediffPanel
             // 

@@ -73,7 +73,7 @@ namespace EMLConverterWizard
         private System.Windows.Forms.TabPage tabPageConvert;
         private System.Windows.Forms.Button btnBack;
         private System.Windows.Forms.ImageList imgListMain;
-        private System.Windows.Forms.RichTextBox cbbHelp;
+        private System.Windows.Forms.RichTextBox rtbHelp;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Panel pnlHeader;
         private System.Windows.Forms.Label lblHeader;
@@ -219,7 +219,7 @@ namespace EMLConverterWizard
             InitializeComponent();            
             // The help text must be loaded before the first step hides it, so it is ready when it
             // is shown again.
-            cbbHelp.Rtf = Classes.Common.Get(Classes.CommonRes.Convert);           
+            rtbHelp.Rtf = Classes.Common.Get(Classes.CommonRes.Convert);           
             // iCurrentStep starts at 1, so the window opens on the sign-in step.
             stepIndication(iCurrentStep);
         }
@@ -365,7 +365,7 @@ namespace EMLConverterWizard
                     txtEmail.Enabled = true;
                     lblPassword.Enabled = true;
                     txtPassword.Enabled = true;
-                    cbbHelp.Visible = false;
+                    rtbHelp.Visible = false;
                     tvFolders.Visible = false;//tree view control
                     pnlRediffImport.Visible = false;
                     grpRediffPanel.Visible = false;
@@ -404,7 +404,7 @@ namespace EMLConverterWizard
                     lblLoginNote.Visible = true;
 
 
-                    cbbHelp.Visible = false;
+                    rtbHelp.Visible = false;
                     tvFolders.Visible = false;
                     pnlRediffImport.Visible = false;
                     grpRediffPanel.Visible = false;
@@ -439,7 +439,7 @@ namespace EMLConverterWizard
                     tvFolders.Visible = true;
                     btnBack.Visible = true;
                     pnlSourceType.Visible = true;
-                    cbbHelp.Visible = false;
+                    rtbHelp.Visible = false;
                     lblFirstStep.Visible = false;
                     pnlRediffImport.Visible = false;
                     lblEmail.Visible = false;

@@ -32,7 +32,7 @@ namespace EMLConverterWizard.Tests
                 Assert.True(Find<TextBox>(window, "txtEmail").Enabled);
                 Assert.False(Find<Button>(window, "btnBack").Enabled);
                 Assert.Equal(Common.Get(CommonRes.REG_8), Find<Button>(window, "btnExport").Text);
-                RichTextBox help = Find<RichTextBox>(window, "cbbHelp");
+                RichTextBox help = Find<RichTextBox>(window, "rtbHelp");
                 Assert.False(help.Visible);
                 Assert.Equal(new RichTextBox { Rtf = Common.Get(CommonRes.Convert) }.Text, help.Text);
             }
