@@ -345,13 +345,11 @@ namespace EMLConverterWizard
                 // Invoke blocks the calling thread until the UI thread has run the same call, then
                 // the early return skips the body on the worker thread.
                 if (tabWizard.InvokeRequired) { m = delegate { stepIndication(iStep); }; this.Invoke(m); return; }
-                m= null;
-                var withBlock = tabWizard;
                 // Step 1 is the sign-in page with the credential fields enabled and Back disabled.
                 // The constructor starts here because iCurrentStep starts at 1.
                 if (iStep == 1)
                 {
-                    withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
+                    tabWizard.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     btnBack.Visible = true;
                     pnlSourceType.Visible = true;
                     lblFirstStep.Visible = true;//first step control 
@@ -391,7 +389,7 @@ namespace EMLConverterWizard
                 else if (iStep == 2)
                 {
                     // Step 2 shows the same sign-in fields but read-only, with Back enabled.
-                    withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
+                    tabWizard.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     btnBack.Visible = true;
                     pnlSourceType.Visible = true;
                     lblFirstStep.Visible = true;
@@ -435,7 +433,7 @@ namespace EMLConverterWizard
                 {
                     // Step 3 swaps the sign-in fields for the folder tree. The Enabled state of
                     // the credential fields is left as step 2 set it.
-                    withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
+                    tabWizard.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.PLT);
                     tvFolders.Visible = true;
                     btnBack.Visible = true;
                     pnlSourceType.Visible = true;
@@ -467,7 +465,7 @@ namespace EMLConverterWizard
                 else if (iStep == 4)
                 {
                     // Step 4 shows the export panel and relabels the main button.
-                    withBlock.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.DIR);
+                    tabWizard.TabPages[0].Text = Classes.Common.Get(Classes.CommonRes.DIR);
                     pnlRediffImport.Visible = true;
                     tvFolders.Visible = false;
                     btnExport.Text = Classes.Common.Get(Classes.CommonRes.REG_9);
